@@ -23,6 +23,6 @@ public class BackgroundScroll : MonoBehaviour {
 	/// Puts the starting offset back.
 	/// </summary>
 	void OnDisable () {
-		m_Material.mainTextureOffset = savedOffset;
+		if (m_Material != null) m_Material.mainTextureOffset = savedOffset;
 	}
 }

@@ -6,6 +6,7 @@ public class ScriptTests {
 
 	[Fact]
 	public void BackgroundScrollWrapsAndRestores() {
+		o.SendMessage("OnDisable");
 		Material m = o.GetComponent<Renderer>().material;
 		m.mainTextureOffset = new Vector2(0.2f, 0.7f);
 		Example.Frame(o, 5);
