@@ -10,7 +10,7 @@ public class CharacterProgressScript : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 		// Repeats every 10 seconds; 10.1 keeps cutoff below 1, e.g. 5s gives 0.495.
-		float cutoff = (float)(Time.timeSinceLevelLoad % 10) / 10.1f;
+		float cutoff = (Time.timeSinceLevelLoad % 10) / 10.1f;
 		GetComponent<SpriteRenderer>().material.SetFloat("_Cutoff", cutoff);
 	}
 
