@@ -42,7 +42,6 @@ public class AnimationSwitcher : MonoBehaviour {
         // 1.2732395 is 4/π, so 100 degrees gives 2.72, index 2; always 0 to 7.
         localRot = Mathf.Floor(localRot);
 
-        AnimatorOverrideController override_ = animators[(int)localRot];
-        anim.runtimeAnimatorController = override_;
+        anim.runtimeAnimatorController = animators[(int)localRot];
     }
 }
