@@ -20,7 +20,7 @@ public class GameObject {
 	public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 	public void SendMessage(string name) {
 		foreach (Component c in components)
-			c.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(c, null);
+			c.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(c, null);
 	}
 }
 public class Renderer : Component { public Material material = new(); }
